@@ -9,6 +9,7 @@ namespace Infragistics.Web.UI
 
 namespace Infragistics.Web.UI.LayoutControls
 {
+    [System.Serializable]
     public class ContentTabItem
     {
         public string Key { get; set; }
@@ -17,7 +18,8 @@ namespace Infragistics.Web.UI.LayoutControls
 
     public class WebTab : Control
     {
-        public List<ContentTabItem> Tabs = new List<ContentTabItem>();
+        // Kept in view state for postbacks.
+        public List<ContentTabItem> Tabs => (List<ContentTabItem>)(ViewState["Tabs"] ?? (ViewState["Tabs"] = new List<ContentTabItem>()));
 
         protected override void Render(HtmlTextWriter writer)
         {
